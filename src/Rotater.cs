@@ -8,6 +8,8 @@ using UnityEngine;
 
 public partial class Rotater : MonoBehaviour
 {
+	public float xSpeed, ySpeed, zSpeed;
+	public bool manual;
 	/// <summary>
 	/// Default speeds are one degree per second per axis.
 	/// </summary>
